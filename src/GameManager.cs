@@ -29,6 +29,8 @@ public class GameManager : MonoBehaviour
     #region User Define Method
     private void Init()
     {
+        // Time scale outlives scenes: a scene loaded while paused starts running.
+        Time.timeScale = 1;
     }
 
     public void Game_Reset()
