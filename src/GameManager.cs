@@ -29,18 +29,19 @@ public class GameManager : MonoBehaviour
     #region User Define Method
     private void Init()
     {
-        // Time scale outlives scenes: a scene loaded while paused starts running.
-        Time.timeScale = 1;
     }
 
     public void Game_Reset()
     {
         // Reloading by build index requires the scene in build settings.
+        // Time scale outlives scenes: a scene loaded while paused must run.
+        Time.timeScale = 1;
         SceneManager.LoadScene(SceneManager.GetActiveScene().buildIndex);
     }
 
     public void Game_Over()
     {
+        Time.timeScale = 1;
         SceneManager.LoadScene("gameover");
     }
 
